@@ -12,6 +12,24 @@ namespace EvtaDor.BizPeri.Client.WinUI
 {
 	public partial class FrmInventoryChange : System.Windows.Forms.Form
 	{
+		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+		private Infoking.Common.Windows.Control.IKButton ikButton1;
+		private Infoking.Common.Windows.Control.IKButton btnEmpty;
+		private Infoking.Common.Windows.Control.IKDateTimePicker ikDateTimePicker1;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx ikComboBoxEx1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton ikTextButton1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton ikTextButton2;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx ikComboBoxEx2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
+		private Infoking.Common.Windows.Control.IKDateTimePicker ikDateTimePicker2;
+		private Infoking.Common.Windows.Control.IKButton btnSearch;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
+		private Infoking.BizPeri.Windows.Control.IKExtendGrid dgProduct;
 		/// <summary>
 		/// Display order follows the AddRange list in InitializeComponent, not these numbers:
 		/// column 9 (remark) shows second and column 10 (outstanding) follows column 5.
