@@ -62,12 +62,6 @@ namespace Infoking.BizPeri.Windows.Control
 
 	public class IKExtendGrid : System.Windows.Forms.DataGrid
 	{
-		public bool CaptionVisiable
-		{
-			get { return this.CaptionVisible; }
-			set { this.CaptionVisible = value; }
-		}
-
 		public bool AutoScroll { get; set; }
 		public int CurrentPage { get; set; }
 		public int DataSourceCount { get; set; }
